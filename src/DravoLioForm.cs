@@ -6,6 +6,7 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using RenviRenLib;
+using YtSoftLib;
 
 namespace DravoLio
 {
@@ -50,6 +51,7 @@ namespace DravoLio
 		private DravoLioItem dragFolder;
 		private TreeNode dragNode;
 		private TreeNode focusFolder;
+		private DravoLioMakeID makeID = new DravoLioMakeID();
 
 		public DravoLioForm()
 		{
@@ -566,7 +568,7 @@ namespace DravoLio
 				return;
 			}
 			DravoLioItem parent = GetActiveFolder();
-			DravoLioItem item = new DravoLioItem(parent.Id, ApplicationCommon.GetNewID(),
+			DravoLioItem item = new DravoLioItem(parent.Id, makeID.GetNewID(),
 				"新しいアイテム", "", DateTime.Now, DateTime.Now);
 
 			doc.listItem.Add(item);
@@ -836,7 +838,7 @@ namespace DravoLio
 			}
 
 			// 以下ドロップ実行
-			treeView1.Nodes.Remove(dragNode);
+			dragNode.Remove();
 
 			TreeNode newNode = (TreeNode)dragNode.Clone();
 			newNode.Tag = dragNode.Tag;
@@ -1156,7 +1158,7 @@ namespace DravoLio
 					child = nodeRoot.Nodes[nodeRoot.Nodes.Count - 1];
 					break;
 				}
-				child = child.Parent;
+				return child.Parent;
 			}
 			if (!rootOk) {
 				child = child.Parent.Nodes[child.Index - 1];
