@@ -306,11 +306,11 @@ namespace DravoLio
 		{
 			try {
 				DravoLioData doc = new DravoLioData();
-				FileName = fileName;
 
 				IFormatter formatter = new BinaryFormatter();
-				using (Stream s = new FileStream(FileName, FileMode.Open, FileAccess.Read)) {
+				using (Stream s = new FileStream(fileName, FileMode.Open, FileAccess.Read)) {
 					doc = formatter.Deserialize(s) as DravoLioData;
+					FileName = fileName;
 					Modified = false;
 				}
 				encrypt = true;
