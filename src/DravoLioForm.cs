@@ -308,6 +308,7 @@ namespace DravoLio
 				DravoLioData doc = new DravoLioData();
 
 				IFormatter formatter = new BinaryFormatter();
+				formatter.Binder = new DravoLioBinder();
 				using (Stream s = new FileStream(fileName, FileMode.Open, FileAccess.Read)) {
 					doc = formatter.Deserialize(s) as DravoLioData;
 					FileName = fileName;
@@ -564,7 +565,7 @@ namespace DravoLio
 			if (!treeView1.Focused) {
 				return;
 			}
-			if (encrypt) {
+			if (encrypt || treeView1.SelectedNode == null) {
 				return;
 			}
 			DravoLioItem parent = GetActiveFolder();
@@ -594,10 +595,14 @@ namespace DravoLio
 			if (!treeView1.Focused) {
 				return;
 			}
-			if (encrypt) {
+			if (encrypt || treeView1.SelectedNode == null) {
 				return;
 			}
 			DravoLioItem selectedFolder = GetActiveFolder();
+			if (selectedFolder.IdParent < 0) {
+				// ルート（DravoLio）は削除できない
+				return;
+			}
 			string mes = string.Format("選択されたアイテムを削除します。\n\n{0}\n\nよろしいですか？",
 				selectedFolder.Name);
 			DialogResult res = MessageBox.Show(mes, "削除確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
@@ -652,7 +657,7 @@ namespace DravoLio
 			if (!treeView1.Focused) {
 				return;
 			}
-			if (encrypt) {
+			if (encrypt || treeView1.SelectedNode == null) {
 				return;
 			}
 			treeView1.SelectedNode.BeginEdit();
@@ -793,6 +798,7 @@ namespace DravoLio
 			dragNode = tv.SelectedNode;
 			//ドラッグ開始
 			tv.DoDragDrop(dragFolder, allowMove);
+			dragNode = null;
 		}
 
 		// ドラッグ中
@@ -881,7 +887,7 @@ namespace DravoLio
 		// フォルダドラッグの場合の移動先チェックを行う
 		bool IsDropFolder(TreeNode target)
 		{
-			if (target == null) {
+			if (target == null || dragNode == null) {
 				return false;
 			}
 			if (dragNode == target) {

@@ -34,6 +34,14 @@ namespace DravoLio.Tests
 			Priv.Call(form, "treeView1_AfterLabelEdit", form, blank);
 			Assert.True(blank.CancelEdit);
 			Assert.Equal("A", Priv.Item(a).Name);
+
+			// アイテムが選ばれていない時の Ins キーと F2 キーは何もしない
+			TreeView tree = Priv.Get<TreeView>(form, "treeView1");
+			tree.SelectedNode = null;
+			tree.Focus();
+			Priv.Call(form, "Add");
+			Priv.Call(form, "ChangeName");
+			Assert.Equal(2, form.Doc.listItem.Count);
 			Priv.Close(form);
 		}
 
@@ -56,6 +64,16 @@ namespace DravoLio.Tests
 			Assert.Equal(3, listID.Count);
 			Assert.Single(form.Doc.listItem);
 			Assert.Same(Priv.Item(b), form.Doc.listItem[0]);
+
+			// ルートを選んだ時とアイテムが選ばれていない時の Del キーは確認も削除もしない
+			TreeView tree = Priv.Get<TreeView>(form, "treeView1");
+			foreach (TreeNode selected in new TreeNode[] { root, null }) {
+				tree.SelectedNode = selected;
+				tree.Focus();
+				Assert.False(Priv.Answer(DialogResult.Yes, () => Priv.Call(form, "Delete")));
+				Assert.Single(form.Doc.listItem);
+				Assert.Same(root, tree.Nodes[0]);
+			}
 			Priv.Close(form);
 		}
 
@@ -116,6 +134,14 @@ namespace DravoLio.Tests
 				Assert.True(Priv.Get<bool>(opened, "encrypt"));
 				Assert.False(Priv.Get<ToolStripMenuItem>(opened, "menuEditAdd").Enabled);
 				Assert.True(Priv.Get<ToolStripMenuItem>(opened, "menuFileUnlock").Enabled);
+				// DravoLio のデータでないファイルは読み込まずにエラーを出す
+				using (Stream s = File.Create(path)) {
+					new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(s, new System.Collections.Hashtable());
+				}
+				bool result = true;
+				Assert.True(Priv.Answer(DialogResult.OK, () => result = (bool)Priv.Call(opened, "FileOpen", path, false)));
+				Assert.False(result);
+				Assert.Equal(2, opened.Doc.listItem.Count);
 			} finally {
 				Priv.Close(opened);
 				File.Delete(path);
@@ -182,6 +208,12 @@ namespace DravoLio.Tests
 			Priv.Set(form, "dragNode", a.Nodes[0]);
 			Assert.False((bool)Priv.Call(form, "IsDropFolder", a.Nodes[0]));
 			Assert.False((bool)Priv.Call(form, "IsDropFolder", a));
+			// ツリー内のドラッグでないもの（ほかのプログラムから）は落とせない
+			Priv.Set(form, "dragNode", null);
+			Priv.Call(form, "treeView1_DragOver", tree, e);
+			Assert.Equal(DragDropEffects.None, e.Effect);
+			Priv.Call(form, "treeView1_DragDrop", tree, e);
+			Assert.Single(root.Nodes);
 			Priv.Close(form);
 		}
 

@@ -67,6 +67,29 @@ namespace DravoLio.Tests
 			return node;
 		}
 
+		// action の間に出たメッセージボックスに result で答える（出た時は true）
+		public static bool Answer(DialogResult result, Action action)
+		{
+			bool shown = false;
+			Timer timer = new Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate {
+				foreach (Form box in new System.Collections.ArrayList(Application.OpenForms)) {
+					if (!(box is DravoLioForm)) {
+						shown = true;
+						box.DialogResult = result;
+					}
+				}
+			};
+			timer.Start();
+			try {
+				action();
+			} finally {
+				timer.Stop();
+			}
+			return shown;
+		}
+
 		public static DravoLioItem Item(TreeNode node)
 		{
 			return (DravoLioItem)node.Tag;
