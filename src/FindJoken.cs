@@ -1,4 +1,4 @@
-// Module Name： DravoLioPlugin.cs
+// Module Name： FindJoken.cs
 // Description： Alsaro 秘密
 //======================= Import Name Space =============================
 using System;
@@ -22,7 +22,7 @@ namespace DravoLio
       private bool isDate;                 // 日時
       private bool isNotFuzzy;             // あいまい検索しない
       private bool isIgnoreFolder;         // フォルダは検索から除外
-      private bool isZH;                   // 半角全角を区別
+      private bool isZH;                   // 半角全角を区別しない
 
       private string name;                 // 名前
       private string explanation;          // 説明
