@@ -1178,8 +1178,8 @@ namespace DravoLio
 		// 条件が一致しているかどうかを返す。
 		private bool CompareString(string str, string joken, bool notFuzzy, bool zh)
 		{
-			str = str.TrimEnd(new char[0]);
-			joken = joken.TrimEnd(new char[0]);
+			str = str.TrimEnd();
+			joken = joken.TrimEnd();
 			if (zh) {
 				str = Microsoft.VisualBasic.Strings.StrConv(str, Microsoft.VisualBasic.VbStrConv.Narrow, 0);
 				joken = Microsoft.VisualBasic.Strings.StrConv(joken, Microsoft.VisualBasic.VbStrConv.Narrow, 0);
